@@ -1,4 +1,3 @@
-// Plays the engine's part, as the scene would: builds the objects, sends the player in and runs frames.
 using System;
 using UnityEngine;
 using UnityEngine.UI;

@@ -19,11 +19,18 @@ public class ResourceExtractor : MonoBehaviour {
 	void OnTriggerEnter (Collider other) {
 
 		if(other.gameObject == player) {
-			// Each player entry starts another repeating harvest: the first crystal comes after
+			// Each player entry starts a repeating harvest, ended on exit: the first crystal comes after
 			// delay seconds, then one every miningRate seconds.
 			InvokeRepeating ("ResourceHarvesting", delay, miningRate);
 		}
 
+	}
+
+	void OnTriggerExit (Collider other) {
+
+		if(other.gameObject == player) {
+			CancelInvoke ("ResourceHarvesting");
+		}
 	}
 
 	void ResourceHarvesting () {

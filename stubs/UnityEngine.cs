@@ -1,4 +1,4 @@
-// A plain stand-in for the Unity engine: only what the scripts call, with a frame loop (Scene) and SendMessage.
+// A plain stand-in for the Unity engine: only what the scripts call.
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -24,6 +24,7 @@ namespace UnityEngine {
 		internal bool started;
 		internal List<(string name, float time, float rate)> invokes = new ();
 		public void InvokeRepeating (string name, float delay, float rate) => invokes.Add ((name, Scene.time + delay, rate));
+		public void CancelInvoke (string name) => invokes.RemoveAll (i => i.name == name);
 		public static void Destroy (GameObject obj) => Scene.Objects.Remove (obj);
 	}
 

@@ -29,8 +29,7 @@ public class SceneTests {
 		var ring = new GameObject ().AddComponent<Ring2> ();
 		Scene.Tick (0);
 		extractor.gameObject.SendMessage ("OnTriggerEnter", new GameObject ().AddComponent<Collider> ());
-		for (int i = 0; i < 5; i++)
-			Scene.Tick (1);
+		Scene.Tick (5);
 		Assert.Equal (0, resources.Crystals);
 		Assert.Equal (0, ring.transform.eulerAngles.y);
 	}
